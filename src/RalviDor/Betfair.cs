@@ -12,8 +12,8 @@ namespace RalviDor
 		private const int LONGER_TIMEOUT  = 20000;
 		
 		public HttpHelper helper;
-		private string SITE       = "http://uk.site.sports.betfair.com";
-		private string SECURESITE = "https://www.betfair.com";
+		private string SITE       = ReadSetting("RalviDor.Betfair.SITE", "http://uk.site.sports.betfair.com");
+		private string SECURESITE = ReadSetting("RalviDor.Betfair.SECURESITE", "https://www.betfair.com");
 		private bool loggedOn = false;
 		private string userName = "";
 		private string balance = "";
@@ -33,6 +33,12 @@ namespace RalviDor
 			helper = new HttpHelper();
 		}
 		#endregion
+
+		private static string ReadSetting(string key, string defaultValue)
+		{
+			string setting = System.Configuration.ConfigurationManager.AppSettings[key];
+			return setting != null ? setting : defaultValue;
+		}
 	
 		public bool OpenAndLogon(string userid, string password, ref string message)
 		{
@@ -94,6 +100,7 @@ namespace RalviDor
 						else
 						{
 							message = "Exception: " + sessionInfo;
+							return false;
 						}
 					} 
 				} while (retry && loopcount < 3);
@@ -429,6 +436,7 @@ namespace RalviDor
 					else
 					{
 						stop = true;
+						status = ThreadWrapper.Status.Completed;
 					}
 				}
 			}

@@ -17,7 +17,13 @@ namespace RalviDor.com.betfair.api.exchange {
             // Default endpoint for every instance. Callers can reassign Url before a call to point
             // at another host. Invoke reads the value at call time, so a reassignment after a call
             // has started has no effect on that call.
-            this.Url = "https://api.betfair.com/exchange/v5/BFExchangeService";
+            string urlSetting = System.Configuration.ConfigurationManager.AppSettings["RalviDor.com.betfair.api.exchange.BFExchangeService"];
+            if ((urlSetting != null)) {
+                this.Url = urlSetting;
+            }
+            else {
+                this.Url = "https://api.betfair.com/exchange/v5/BFExchangeService";
+            }
         }
         
         /// <summary>

@@ -22,7 +22,13 @@ namespace RalviDor.com.betfair.api.@global {
         public BFGlobalService() {
             // This is the default endpoint, and it uses HTTPS. Callers may overwrite Url after
             // construction, and every later call goes to the new address.
-            this.Url = "https://api.betfair.com/global/v3/BFGlobalService";
+            string urlSetting = System.Configuration.ConfigurationManager.AppSettings["RalviDor.com.betfair.api.global.BFGlobalService"];
+            if ((urlSetting != null)) {
+                this.Url = urlSetting;
+            }
+            else {
+                this.Url = "https://api.betfair.com/global/v3/BFGlobalService";
+            }
         }
         
         [SoapDocumentMethodAttribute("login", RequestNamespace="http://www.betfair.com/publicapi/v3/BFGlobalService/", ResponseNamespace="http://www.betfair.com/publicapi/v3/BFGlobalService/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=SoapParameterStyle.Wrapped)]
