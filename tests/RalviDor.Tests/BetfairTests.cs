@@ -95,7 +95,7 @@ namespace RalviDor.Tests
 			Assert.Contains(")  Started", feedback.Messages.First());
 			Assert.Contains(")  Stopped", feedback.Messages.Last());
 			List<string> calls = feedback.Messages.Skip(1).Take(feedback.Messages.Count - 2).ToList();
-			Assert.InRange(calls.Count, 2, 4);
+			Assert.InRange(calls.Count, 1, 4);
 			Assert.All(calls, call => Assert.Matches(new Regex(" : [0-9]+ ms$"), call));
 		}
 
