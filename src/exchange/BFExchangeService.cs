@@ -17,6 +17,7 @@ namespace RalviDor.com.betfair.api.exchange {
             // Default endpoint for every instance. Callers can reassign Url before a call to point
             // at another host. Invoke reads the value at call time, so a reassignment after a call
             // has started has no effect on that call.
+            // An appSettings entry under this class's full name takes the place of the default.
             string urlSetting = System.Configuration.ConfigurationManager.AppSettings["RalviDor.com.betfair.api.exchange.BFExchangeService"];
             if ((urlSetting != null)) {
                 this.Url = urlSetting;

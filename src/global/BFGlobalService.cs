@@ -22,6 +22,7 @@ namespace RalviDor.com.betfair.api.@global {
         public BFGlobalService() {
             // This is the default endpoint, and it uses HTTPS. Callers may overwrite Url after
             // construction, and every later call goes to the new address.
+            // An appSettings entry under this class's full name takes the place of the default.
             string urlSetting = System.Configuration.ConfigurationManager.AppSettings["RalviDor.com.betfair.api.global.BFGlobalService"];
             if ((urlSetting != null)) {
                 this.Url = urlSetting;
