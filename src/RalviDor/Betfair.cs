@@ -299,11 +299,11 @@ namespace RalviDor
 					string menuURL = string.Format("{0}/Menu.do?timeZone=EET&region=GBR_IRL&locale={1}", SITE, locale);
 					string contents = helper.DownloadPage(menuURL);
 
-					//we also output the menu page to see what we got
-					responseHTML = "\r\n\r\nMenu page = " + contents.Substring(0, Math.Min(10000, contents.Length));
-
 					if (contents != null)
 					{
+						//we also output the menu page to see what we got
+						responseHTML = "\r\n\r\nMenu page = " + contents.Substring(0, Math.Min(10000, contents.Length));
+
 						int appVarCount = 0;
 						try
 						{
@@ -350,7 +350,10 @@ namespace RalviDor
 				{
 					this.currentStatus = betfair.ExtractOddsWithAPI(feedback, totalSeconds);
 				}
-				catch (Exception){}
+				catch (Exception)
+				{
+					this.currentStatus = ThreadWrapper.Status.Failed;
+				}
 			}
 
 			public static RefreshOddsThread RefreshOdds(Betfair betfair, IFeedback feedback, int totalSeconds)

@@ -15,14 +15,14 @@ namespace RalviDor
 		{
 			try
 			{
-				// If creation fails, the error is only shown and both fields stay null, so any
-				// later call will fail.
+				// If creation fails, the error is shown and passed on to the caller.
 				this.ie = new SHDocVw.InternetExplorerClass();
 				this.wb = (SHDocVw.IWebBrowserApp)ie;
 			}
 			catch(Exception ex)
 			{
 				MessageBox.Show("Unable to initialise browser. " + ex.Message);
+				throw;
 			}
 		}
 		
