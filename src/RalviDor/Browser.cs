@@ -17,7 +17,7 @@ namespace RalviDor
 			{
 				// If creation fails, the error is shown and passed on to the caller.
 				this.ie = new SHDocVw.InternetExplorerClass();
-				this.wb = (SHDocVw.IWebBrowserApp)ie;
+				this.wb = ie;
 			}
 			catch(Exception ex)
 			{
@@ -138,7 +138,7 @@ namespace RalviDor
 				{
 					names += frame.name + ",";
 					// The html collected here is never returned. The line can throw on a frame
-					// without a body, which skips adding any later frame names.
+					// without a body, which skips only that frame's html.
 					html += frame.document.body.innerHTML;
 				}
 				catch(Exception ex)
@@ -177,9 +177,9 @@ namespace RalviDor
 		}
 
 
-		public mshtml.IHTMLFormElement GetForm(mshtml.IHTMLWindow2 fram, string formName)
+		public mshtml.IHTMLFormElement GetForm(mshtml.IHTMLWindow2 frame, string formName)
 		{
-			foreach(mshtml.IHTMLFormElement form in fram.document.forms)
+			foreach(mshtml.IHTMLFormElement form in frame.document.forms)
 			{
 				if(form.name == formName)
 				{
